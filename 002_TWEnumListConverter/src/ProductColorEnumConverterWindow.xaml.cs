@@ -13,7 +13,7 @@ namespace TWEnumListConverter
       InitializeComponent();
       // Runs after InitializeComponent, which creates the tree view; the details grid binds to its
       // SelectedItem.
-      treeViewCategoriesAndProducts.ItemsSource = SampleData.Instance.ProductCategories.ItemsSource;
+      treeViewCategoriesAndProducts.ItemsSource = SampleData.Instance.ProductCategories.Items;
     }
   }
 }
