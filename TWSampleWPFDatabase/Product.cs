@@ -18,5 +18,11 @@ namespace TWSampleWPFDatabase
 
         public string Name { get; set; }
         public eColor Color { get; set; }
+        public string Description { get; set; }
+        public decimal Price { get; set; }
+        // DateTime.MinValue where there is no date.
+        public DateTime SellStartDate { get; set; }
+        // The product art is missing: every product shows the placeholder beside the program.
+        public string ImagePath { get; set; } = "pack://siteoforigin:,,,/Images/NoImage.png";
     }
 }
