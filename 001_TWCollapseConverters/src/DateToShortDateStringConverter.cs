@@ -11,11 +11,9 @@ namespace TWCollapseConverters
     {
         public Object Convert (Object value, Type targetType, object parameter, CultureInfo culture)
         {
-            string shortDate = null;
             // A null or non-DateTime value throws on the cast, and the string follows the current
             // thread culture rather than the culture argument.
-            shortDate = ((DateTime)value).ToShortDateString();
-            return shortDate;
+            return ((DateTime)value).ToShortDateString();
         }
 
         public Object ConvertBack (Object value, Type targetType, object parameter, CultureInfo culture)
